@@ -1,0 +1,40 @@
+namespace rpc
+{
+    /// <summary>
+    /// Shop-refresh response with no known fields. Whatever it carries travels only as extension
+    /// data.
+    /// </summary>
+    public class PBCrusadeShopRefreshMessagePBResponseSerializer
+    {
+        public static void Write(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoWriter b)
+        {
+            if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBResponse))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeShopRefreshMessage.PBResponse), a.GetType());
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        }
+
+        public static PBCrusadeShopRefreshMessage.PBResponse Read(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoReader b)
+        {
+            int tag;
+            // Every field, whatever its number, is stored as extension data, so Write reproduces
+            // it unchanged.
+            while ((tag = b.ReadFieldHeader()) > 0)
+            {
+                if (a == null)
+                {
+                    PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+                    a = pbResponse;
+                }
+                b.AppendExtensionData((ProtoBuf.IExtensible) a);
+            }
+            if (a == null)
+            {
+                PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
+                ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+                a = pbResponse;
+            }
+            return a;
+        }
+    }
+}

@@ -1,0 +1,169 @@
+namespace rpc
+{
+   /// <summary>
+   /// Serializes the shop-refresh envelope. It carries request, common request, response and common
+   /// response as fields 1 to 4, each as a length-prefixed sub-message. The numbers must match the
+   /// peer, because Read dispatches on them.
+   /// </summary>
+   public class PBCrusadeShopRefreshMessageSerializer
+   {
+     public static void Write(PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoWriter b)
+     {
+       // Only the exact type is accepted. A subclass throws here instead of being written with its
+       // extra members silently dropped.
+       if (a.GetType() != typeof(PBCrusadeShopRefreshMessage))
+         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeShopRefreshMessage), a.GetType());
+       rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest = a.request;
+       if (pbRequest != null)
+       {
+         // A length-delimited field is framed by StartSubItem and EndSubItem. Each token must be
+         // ended before the next field is started, or the length prefix is wrong.
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, b);
+         rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Write(pbRequest, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCommonRequest pbCommonRequest = a.commonRequest;
+       if (pbCommonRequest != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, b);
+         rpc.PBCommonRequestSerializer.Write(pbCommonRequest, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse = a.response;
+       if (pbResponse != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, b);
+         rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Write(pbResponse, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCommonResponse pbCommonResponse = a.commonResponse;
+       if (pbCommonResponse != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, b);
+         rpc.PBCommonResponseSerializer.Write(pbCommonResponse, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       // Unknown fields captured by Read are emitted last. A message from a peer with newer fields
+       // therefore survives a read-write round trip.
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+     }
+
+     /// <summary>
+     /// A non-null a is merged into. A null a is created on the first field, so even empty input
+     /// returns a new instance and never null.
+     /// </summary>
+     public static rpc.PBCrusadeShopRefreshMessage Read(rpc.PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoReader b)
+     {
+       int num;
+       // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+       // loop.
+       while ((num = b.ReadFieldHeader()) > 0)
+       {
+         switch (num)
+         {
+           case 1:
+             if (a == null)
+             {
+               rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+               // The new instance is registered with the reader before any nested read, so the
+               // library can track it for references.
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               a = refreshMessage;
+             }
+             // The existing request is passed in, so a repeated field 1 merges into it instead of
+             // replacing it.
+             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest1 = a.request;
+             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest2 = rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Read(pbRequest1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token1, b);
+             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest3 = pbRequest2;
+             // The result is assigned only when the nested read returns an object, so an existing
+             // value is never cleared to null.
+             if (pbRequest3 != null)
+             {
+               a.request = pbRequest3;
+               continue;
+             }
+             continue;
+           case 2:
+             if (a == null)
+             {
+               rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               a = refreshMessage;
+             }
+             rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
+             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token2, b);
+             rpc.PBCommonRequest pbCommonRequest3 = pbCommonRequest2;
+             if (pbCommonRequest3 != null)
+             {
+               a.commonRequest = pbCommonRequest3;
+               continue;
+             }
+             continue;
+           case 3:
+             if (a == null)
+             {
+               rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               a = refreshMessage;
+             }
+             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse1 = a.response;
+             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse2 = rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Read(pbResponse1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token3, b);
+             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse3 = pbResponse2;
+             if (pbResponse3 != null)
+             {
+               a.response = pbResponse3;
+               continue;
+             }
+             continue;
+           case 4:
+             if (a == null)
+             {
+               rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               a = refreshMessage;
+             }
+             rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
+             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token4, b);
+             rpc.PBCommonResponse pbCommonResponse3 = pbCommonResponse2;
+             if (pbCommonResponse3 != null)
+             {
+               a.commonResponse = pbCommonResponse3;
+               continue;
+             }
+             continue;
+           default:
+             if (a == null)
+             {
+               rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               a = refreshMessage;
+             }
+             // Unrecognized field numbers are kept raw on the message as extension data instead of
+             // being skipped.
+             b.AppendExtensionData((ProtoBuf.IExtensible) a);
+             continue;
+         }
+       }
+       // No field was read, so nothing created a; the instance is made here.
+       if (a == null)
+       {
+         rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
+         ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+         a = refreshMessage;
+       }
+       return a;
+     }
+   }
+}

@@ -1,0 +1,39 @@
+namespace rpc
+{
+   /// <summary>
+   /// Sweep request with no known fields. Every incoming field is kept as extension data and
+   /// written back unchanged by Write.
+   /// </summary>
+   public class PBCrusadeSweepMessagePBRequestSerializer
+   {
+     public static void Write(PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoWriter b)
+     {
+       if (a.GetType() != typeof(PBCrusadeSweepMessage.PBRequest))
+         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage.PBRequest), a.GetType());
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+     }
+
+     public static rpc.PBCrusadeSweepMessage.PBRequest Read(rpc.PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoReader b)
+     {
+       int tag;
+       // Any field number goes to extension data, because none is recognized.
+       while ((tag = b.ReadFieldHeader()) > 0)
+       {
+         if (a == null)
+         {
+           rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
+           ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+           a = pbRequest;
+         }
+         b.AppendExtensionData((ProtoBuf.IExtensible) a);
+       }
+       if (a == null)
+       {
+         rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
+         ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+         a = pbRequest;
+       }
+       return a;
+     }
+   }
+}

@@ -1,0 +1,164 @@
+namespace rpc
+{
+   /// <summary>
+   /// Serializes the sweep envelope. It carries request, common request, response and common
+   /// response as fields 1 to 4, each as a length-prefixed sub-message. The numbers must match the
+   /// peer.
+   /// </summary>
+   public class PBCrusadeSweepMessageSerializer
+   {
+     public static void Write(PBCrusadeSweepMessage a, ProtoBuf.ProtoWriter b)
+     {
+       // Only the exact type is written. A subclass throws rather than losing its extra members.
+       if (a.GetType() != typeof(PBCrusadeSweepMessage))
+         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage), a.GetType());
+       rpc.PBCrusadeSweepMessage.PBRequest pbRequest = a.request;
+       if (pbRequest != null)
+       {
+         // StartSubItem and EndSubItem frame the nested message with its length. Each token must
+         // be closed before the next field starts.
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, b);
+         rpc.PBCrusadeSweepMessagePBRequestSerializer.Write(pbRequest, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCommonRequest pbCommonRequest = a.commonRequest;
+       if (pbCommonRequest != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, b);
+         rpc.PBCommonRequestSerializer.Write(pbCommonRequest, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCrusadeSweepMessage.PBResponse pbResponse = a.response;
+       if (pbResponse != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, b);
+         rpc.PBCrusadeSweepMessagePBResponseSerializer.Write(pbResponse, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       rpc.PBCommonResponse pbCommonResponse = a.commonResponse;
+       if (pbCommonResponse != null)
+       {
+         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, b);
+         rpc.PBCommonResponseSerializer.Write(pbCommonResponse, b);
+         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+       }
+       // Unknown fields kept by Read are written last, so they survive a round trip.
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+     }
+
+     /// <summary>
+     /// A non-null a is merged into. Otherwise an instance is created on the first field, so empty
+     /// input still returns a new object and never null.
+     /// </summary>
+     public static rpc.PBCrusadeSweepMessage Read(rpc.PBCrusadeSweepMessage a, ProtoBuf.ProtoReader b)
+     {
+       int num;
+       // A header of 0 marks the end of this message or sub-item.
+       while ((num = b.ReadFieldHeader()) > 0)
+       {
+         switch (num)
+         {
+           case 1:
+             if (a == null)
+             {
+               rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+               // The new instance is registered with the reader before nested reads so the library
+               // can track it.
+               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+               a = crusadeSweepMessage;
+             }
+             // The current request is handed to the nested Read, so a repeated field 1 merges
+             // instead of replacing.
+             rpc.PBCrusadeSweepMessage.PBRequest pbRequest1 = a.request;
+             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCrusadeSweepMessage.PBRequest pbRequest2 = rpc.PBCrusadeSweepMessagePBRequestSerializer.Read(pbRequest1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token1, b);
+             rpc.PBCrusadeSweepMessage.PBRequest pbRequest3 = pbRequest2;
+             // The result is assigned only when non-null, so an existing value is never cleared.
+             if (pbRequest3 != null)
+             {
+               a.request = pbRequest3;
+               continue;
+             }
+             continue;
+           case 2:
+             if (a == null)
+             {
+               rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+               a = crusadeSweepMessage;
+             }
+             rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
+             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token2, b);
+             rpc.PBCommonRequest pbCommonRequest3 = pbCommonRequest2;
+             if (pbCommonRequest3 != null)
+             {
+               a.commonRequest = pbCommonRequest3;
+               continue;
+             }
+             continue;
+           case 3:
+             if (a == null)
+             {
+               rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+               a = crusadeSweepMessage;
+             }
+             rpc.PBCrusadeSweepMessage.PBResponse pbResponse1 = a.response;
+             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCrusadeSweepMessage.PBResponse pbResponse2 = rpc.PBCrusadeSweepMessagePBResponseSerializer.Read(pbResponse1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token3, b);
+             rpc.PBCrusadeSweepMessage.PBResponse pbResponse3 = pbResponse2;
+             if (pbResponse3 != null)
+             {
+               a.response = pbResponse3;
+               continue;
+             }
+             continue;
+           case 4:
+             if (a == null)
+             {
+               rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+               a = crusadeSweepMessage;
+             }
+             rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
+             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, b);
+             ProtoBuf.ProtoReader.EndSubItem(token4, b);
+             rpc.PBCommonResponse pbCommonResponse3 = pbCommonResponse2;
+             if (pbCommonResponse3 != null)
+             {
+               a.commonResponse = pbCommonResponse3;
+               continue;
+             }
+             continue;
+           default:
+             if (a == null)
+             {
+               rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+               a = crusadeSweepMessage;
+             }
+             // Unknown field numbers are stored raw as extension data rather than dropped.
+             b.AppendExtensionData((ProtoBuf.IExtensible) a);
+             continue;
+         }
+       }
+       // No field was present, so the instance is created here.
+       if (a == null)
+       {
+         rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
+         ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, b);
+         a = crusadeSweepMessage;
+       }
+       return a;
+     }
+   }
+}
