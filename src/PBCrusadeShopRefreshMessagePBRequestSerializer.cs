@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoWriter b)
         {
             if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeShopRefreshMessage.PBRequest), a.GetType());
+                throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             // Presence follows rereshTypeSpecified, not the value. A flagged 0 is still written
             // and an unflagged value is omitted. As a varint, a negative value such as -1 takes 10
             // bytes.

@@ -9,7 +9,7 @@ namespace rpc
         public static void Write(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoWriter b)
         {
             if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBResponse))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBCrusadeShopRefreshMessage.PBResponse), a.GetType());
+                throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
         }
 

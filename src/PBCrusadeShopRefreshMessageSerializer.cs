@@ -12,7 +12,7 @@ namespace rpc
        // Only the exact type is accepted. A subclass throws here instead of being written with its
        // extra members silently dropped.
        if (a.GetType() != typeof(PBCrusadeShopRefreshMessage))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeShopRefreshMessage), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest = a.request;
        if (pbRequest != null)
        {

@@ -9,7 +9,7 @@ namespace rpc
      public static void Write(PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoWriter b)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.PBRequest))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage.PBRequest), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
      }
 

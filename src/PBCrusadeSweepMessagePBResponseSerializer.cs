@@ -9,7 +9,7 @@ namespace rpc
      public static void Write(PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoWriter b)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.PBResponse))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage.PBResponse), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        // Presence follows startStageSpecified. A flagged 0 is still written and an unflagged value
        // is omitted.
        if (a.startStageSpecified)

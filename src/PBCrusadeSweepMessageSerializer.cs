@@ -11,7 +11,7 @@ namespace rpc
      {
        // Only the exact type is written. A subclass throws rather than losing its extra members.
        if (a.GetType() != typeof(PBCrusadeSweepMessage))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        rpc.PBCrusadeSweepMessage.PBRequest pbRequest = a.request;
        if (pbRequest != null)
        {

@@ -8,7 +8,7 @@ namespace rpc
      public static void Write(PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoWriter b)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.StageReward))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBCrusadeSweepMessage.StageReward), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        System.Collections.Generic.List<view.PBViewReward> reward = a.reward;
        if (reward != null)
        {

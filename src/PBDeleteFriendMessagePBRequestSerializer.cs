@@ -8,7 +8,7 @@ namespace rpc
         public static void Write(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoWriter b)
         {
             if (a.GetType() != typeof (PBDeleteFriendMessage.PBRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PBDeleteFriendMessage.PBRequest), a.GetType());
+                throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
             // Presence follows friendIdSpecified, not the value. A flagged 0 is still written and
             // an unflagged value is omitted.
             if (a.friendIdSpecified)

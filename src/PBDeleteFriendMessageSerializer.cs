@@ -12,7 +12,7 @@ namespace rpc
        // Only the exact type is accepted. A subclass throws instead of being written with its
        // extra members lost.
        if (a.GetType() != typeof(PBDeleteFriendMessage))
-         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBDeleteFriendMessage), a.GetType());
+         throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
        rpc.PBDeleteFriendMessage.PBRequest pbRequest = a.request;
        if (pbRequest != null)
        {
