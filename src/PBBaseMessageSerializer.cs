@@ -74,7 +74,7 @@ namespace rpc
           case 741: case 751: case 752: case 761:
           case 766: case 767: case 768: case 769: case 770:
           case 776: case 777: case 778:
-          case 781: case 782: case 783: case 784: case 785: case 786: case 787: case 788: case 789:
+          case 781: case 782: case 783: case 784: case 786: case 787: case 788: case 789:
           // The code 1007 is listed out of order. Order has no effect in a case label list, so it
           // is still accepted.
           case 1007: case 1001: case 1002: case 1003: case 1004: case 1005: case 1006:
