@@ -5,7 +5,7 @@ namespace rpc
     /// </summary>
     public class PBCrusadeShopRefreshMessagePBRequestSerializer
     {
-        public static void Write(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoWriter dest)
         {
             if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBRequest))
                 throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
@@ -15,16 +15,16 @@ namespace rpc
             if (a.rereshTypeSpecified)
             {
                 int rereshType = a.rereshType;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(rereshType, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(rereshType, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
         }
 
-        public static PBCrusadeShopRefreshMessage.PBRequest Read(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoReader b)
+        public static PBCrusadeShopRefreshMessage.PBRequest Read(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoReader source)
         {
             int tag;
-            while ((tag = b.ReadFieldHeader()) > 0)
+            while ((tag = source.ReadFieldHeader()) > 0)
             {
                 switch (tag)
                 {
@@ -32,10 +32,10 @@ namespace rpc
                         if (a == null)
                         {
                             PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                             a = pbRequest;
                         }
-                        int num = b.ReadInt32();
+                        int num = source.ReadInt32();
                         a.rereshType = num;
                         // The flag is set so the next Write emits the value again. If field 1
                         // repeats, the last value wins.
@@ -45,17 +45,17 @@ namespace rpc
                         if (a == null)
                         {
                             PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                             a = pbRequest;
                         }
-                        b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible) a);
                         break;
                 }
             }
             if (a == null)
             {
                 PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                 a = pbRequest;
             }
             return a;

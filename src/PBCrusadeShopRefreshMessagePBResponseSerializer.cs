@@ -6,32 +6,32 @@ namespace rpc
     /// </summary>
     public class PBCrusadeShopRefreshMessagePBResponseSerializer
     {
-        public static void Write(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoWriter dest)
         {
             if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBResponse))
                 throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
         }
 
-        public static PBCrusadeShopRefreshMessage.PBResponse Read(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoReader b)
+        public static PBCrusadeShopRefreshMessage.PBResponse Read(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoReader source)
         {
             int tag;
             // Every field, whatever its number, is stored as extension data, so Write reproduces
             // it unchanged.
-            while ((tag = b.ReadFieldHeader()) > 0)
+            while ((tag = source.ReadFieldHeader()) > 0)
             {
                 if (a == null)
                 {
                     PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+                    ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                     a = pbResponse;
                 }
-                b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                source.AppendExtensionData((ProtoBuf.IExtensible) a);
             }
             if (a == null)
             {
                 PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+                ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                 a = pbResponse;
             }
             return a;

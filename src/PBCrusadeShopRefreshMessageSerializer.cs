@@ -7,7 +7,7 @@ namespace rpc
    /// </summary>
    public class PBCrusadeShopRefreshMessageSerializer
    {
-     public static void Write(PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoWriter b)
+     public static void Write(PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoWriter dest)
      {
        // Only the exact type is accepted. A subclass throws here instead of being written with its
        // extra members silently dropped.
@@ -18,50 +18,50 @@ namespace rpc
        {
          // A length-delimited field is framed by StartSubItem and EndSubItem. Each token must be
          // ended before the next field is started, or the length prefix is wrong.
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, b);
-         rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Write(pbRequest, b);
-         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, dest);
+         rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Write(pbRequest, dest);
+         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        rpc.PBCommonRequest pbCommonRequest = a.commonRequest;
        if (pbCommonRequest != null)
        {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, b);
-         rpc.PBCommonRequestSerializer.Write(pbCommonRequest, b);
-         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, dest);
+         rpc.PBCommonRequestSerializer.Write(pbCommonRequest, dest);
+         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse = a.response;
        if (pbResponse != null)
        {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, b);
-         rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Write(pbResponse, b);
-         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, dest);
+         rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Write(pbResponse, dest);
+         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        rpc.PBCommonResponse pbCommonResponse = a.commonResponse;
        if (pbCommonResponse != null)
        {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, b);
-         rpc.PBCommonResponseSerializer.Write(pbCommonResponse, b);
-         ProtoBuf.ProtoWriter.EndSubItem(token, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, dest);
+         rpc.PBCommonResponseSerializer.Write(pbCommonResponse, dest);
+         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        // Unknown fields captured by Read are emitted last. A message from a peer with newer fields
        // therefore survives a read-write round trip.
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
      }
 
      /// <summary>
      /// A non-null a is merged into. A null a is created on the first field, so even empty input
      /// returns a new instance and never null.
      /// </summary>
-     public static rpc.PBCrusadeShopRefreshMessage Read(rpc.PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoReader b)
+     public static rpc.PBCrusadeShopRefreshMessage Read(rpc.PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoReader source)
      {
        int num;
        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
        // loop.
-       while ((num = b.ReadFieldHeader()) > 0)
+       while ((num = source.ReadFieldHeader()) > 0)
        {
          switch (num)
          {
@@ -71,15 +71,15 @@ namespace rpc
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
                // The new instance is registered with the reader before any nested read, so the
                // library can track it for references.
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
                a = refreshMessage;
              }
              // The existing request is passed in, so a repeated field 1 merges into it instead of
              // replacing it.
              rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest1 = a.request;
-             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest2 = rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Read(pbRequest1, b);
-             ProtoBuf.ProtoReader.EndSubItem(token1, b);
+             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest2 = rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Read(pbRequest1, source);
+             ProtoBuf.ProtoReader.EndSubItem(token1, source);
              rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest3 = pbRequest2;
              // The result is assigned only when the nested read returns an object, so an existing
              // value is never cleared to null.
@@ -93,13 +93,13 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
-             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, b);
-             ProtoBuf.ProtoReader.EndSubItem(token2, b);
+             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, source);
+             ProtoBuf.ProtoReader.EndSubItem(token2, source);
              rpc.PBCommonRequest pbCommonRequest3 = pbCommonRequest2;
              if (pbCommonRequest3 != null)
              {
@@ -111,13 +111,13 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse1 = a.response;
-             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse2 = rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Read(pbResponse1, b);
-             ProtoBuf.ProtoReader.EndSubItem(token3, b);
+             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse2 = rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Read(pbResponse1, source);
+             ProtoBuf.ProtoReader.EndSubItem(token3, source);
              rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse3 = pbResponse2;
              if (pbResponse3 != null)
              {
@@ -129,13 +129,13 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
-             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, b);
-             ProtoBuf.ProtoReader.EndSubItem(token4, b);
+             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, source);
+             ProtoBuf.ProtoReader.EndSubItem(token4, source);
              rpc.PBCommonResponse pbCommonResponse3 = pbCommonResponse2;
              if (pbCommonResponse3 != null)
              {
@@ -147,12 +147,12 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
                a = refreshMessage;
              }
              // Unrecognized field numbers are kept raw on the message as extension data instead of
              // being skipped.
-             b.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData((ProtoBuf.IExtensible) a);
              continue;
          }
        }
@@ -160,7 +160,7 @@ namespace rpc
        if (a == null)
        {
          rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-         ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, b);
+         ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
          a = refreshMessage;
        }
        return a;

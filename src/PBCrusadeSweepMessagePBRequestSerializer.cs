@@ -6,31 +6,31 @@ namespace rpc
    /// </summary>
    public class PBCrusadeSweepMessagePBRequestSerializer
    {
-     public static void Write(PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoWriter b)
+     public static void Write(PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoWriter dest)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.PBRequest))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
      }
 
-     public static rpc.PBCrusadeSweepMessage.PBRequest Read(rpc.PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoReader b)
+     public static rpc.PBCrusadeSweepMessage.PBRequest Read(rpc.PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoReader source)
      {
        int tag;
        // Any field number goes to extension data, because none is recognized.
-       while ((tag = b.ReadFieldHeader()) > 0)
+       while ((tag = source.ReadFieldHeader()) > 0)
        {
          if (a == null)
          {
            rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
-           ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+           ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
            a = pbRequest;
          }
-         b.AppendExtensionData((ProtoBuf.IExtensible) a);
+         source.AppendExtensionData((ProtoBuf.IExtensible) a);
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
-         ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+         ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
          a = pbRequest;
        }
        return a;

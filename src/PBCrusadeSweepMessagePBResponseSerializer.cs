@@ -6,7 +6,7 @@ namespace rpc
    /// </summary>
    public class PBCrusadeSweepMessagePBResponseSerializer
    {
-     public static void Write(PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoWriter b)
+     public static void Write(PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoWriter dest)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.PBResponse))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
@@ -15,8 +15,8 @@ namespace rpc
        if (a.startStageSpecified)
        {
          int startStage = a.startStage;
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-         ProtoBuf.ProtoWriter.WriteInt32(startStage, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(startStage, dest);
        }
        System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> stageRewards = a.stageRewards;
        if (stageRewards != null)
@@ -25,10 +25,10 @@ namespace rpc
          // the same as an empty one.
          foreach (rpc.PBCrusadeSweepMessage.StageReward stageReward in stageRewards)
          {
-           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) stageReward, b);
-           rpc.PBCrusadeSweepMessageStageRewardSerializer.Write(stageReward, b);
-           ProtoBuf.ProtoWriter.EndSubItem(token, b);
+           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) stageReward, dest);
+           rpc.PBCrusadeSweepMessageStageRewardSerializer.Write(stageReward, dest);
+           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
        }
        System.Collections.Generic.List<view.PBViewReward> specialReward = a.specialReward;
@@ -36,19 +36,19 @@ namespace rpc
        {
          foreach (view.PBViewReward pbViewReward in specialReward)
          {
-           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, b);
-           view.PBViewRewardSerializer.Write(pbViewReward, b);
-           ProtoBuf.ProtoWriter.EndSubItem(token, b);
+           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, dest);
+           view.PBViewRewardSerializer.Write(pbViewReward, dest);
+           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
        }
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
      }
 
-     public static rpc.PBCrusadeSweepMessage.PBResponse Read(rpc.PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoReader b)
+     public static rpc.PBCrusadeSweepMessage.PBResponse Read(rpc.PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoReader source)
      {
        int num;
-       while ((num = b.ReadFieldHeader()) > 0)
+       while ((num = source.ReadFieldHeader()) > 0)
        {
          switch (num)
          {
@@ -56,10 +56,10 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                a = pbResponse;
              }
-             int num1 = b.ReadInt32();
+             int num1 = source.ReadInt32();
              a.startStage = num1;
              // The flag is set so Write emits startStage again. If field 1 repeats, the last value
              // wins.
@@ -69,7 +69,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                a = pbResponse;
              }
              System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> stageRewards = a.stageRewards;
@@ -78,57 +78,57 @@ namespace rpc
              // Consecutive elements are read in one pass. TryReadFieldHeader consumes the next
              // header only when it carries this same number, so three field-2 items in a row take
              // one visit to this case.
-             int fieldNumber1 = b.FieldNumber;
+             int fieldNumber1 = source.FieldNumber;
              do
              {
                System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> list1 = stageRewards;
-               ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
+               ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
                // Each element is read into a fresh object because null is passed, so every
                // occurrence appends rather than merging.
-               rpc.PBCrusadeSweepMessage.StageReward stageReward = rpc.PBCrusadeSweepMessageStageRewardSerializer.Read((rpc.PBCrusadeSweepMessage.StageReward) null, b);
-               ProtoBuf.ProtoReader.EndSubItem(token1, b);
+               rpc.PBCrusadeSweepMessage.StageReward stageReward = rpc.PBCrusadeSweepMessageStageRewardSerializer.Read((rpc.PBCrusadeSweepMessage.StageReward) null, source);
+               ProtoBuf.ProtoReader.EndSubItem(token1, source);
                list1.Add(stageReward);
              }
-             while (b.TryReadFieldHeader(fieldNumber1));
+             while (source.TryReadFieldHeader(fieldNumber1));
              continue;
            case 3:
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                a = pbResponse;
              }
              System.Collections.Generic.List<view.PBViewReward> specialReward = a.specialReward;
              if (specialReward == null)
                specialReward = new System.Collections.Generic.List<view.PBViewReward>();
              // Consecutive field-3 headers are consumed in one pass, in the same way as field 2.
-             int fieldNumber2 = b.FieldNumber;
+             int fieldNumber2 = source.FieldNumber;
              do
              {
                System.Collections.Generic.List<view.PBViewReward> list2 = specialReward;
-               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, b);
-               ProtoBuf.ProtoReader.EndSubItem(token2, b);
+               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, source);
+               ProtoBuf.ProtoReader.EndSubItem(token2, source);
                list2.Add(pbViewReward);
              }
-             while (b.TryReadFieldHeader(fieldNumber2));
+             while (source.TryReadFieldHeader(fieldNumber2));
              continue;
            default:
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
                a = pbResponse;
              }
              // Unknown field numbers are stored raw as extension data.
-             b.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData((ProtoBuf.IExtensible) a);
              continue;
          }
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-         ProtoBuf.ProtoReader.NoteObject((object) pbResponse, b);
+         ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
          a = pbResponse;
        }
        return a;

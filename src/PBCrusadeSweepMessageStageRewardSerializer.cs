@@ -5,7 +5,7 @@ namespace rpc
    /// </summary>
    public class PBCrusadeSweepMessageStageRewardSerializer
    {
-     public static void Write(PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoWriter b)
+     public static void Write(PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoWriter dest)
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.StageReward))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
@@ -15,19 +15,19 @@ namespace rpc
          // Each reward is written with its own header, in list order. A null list writes nothing.
          foreach (view.PBViewReward pbViewReward in reward)
          {
-           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, b);
-           view.PBViewRewardSerializer.Write(pbViewReward, b);
-           ProtoBuf.ProtoWriter.EndSubItem(token, b);
+           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, dest);
+           view.PBViewRewardSerializer.Write(pbViewReward, dest);
+           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
        }
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
      }
 
-     public static rpc.PBCrusadeSweepMessage.StageReward Read(rpc.PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoReader b)
+     public static rpc.PBCrusadeSweepMessage.StageReward Read(rpc.PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoReader source)
      {
        int tag;
-       while ((tag = b.ReadFieldHeader()) > 0)
+       while ((tag = source.ReadFieldHeader()) > 0)
        {
          switch (tag)
          {
@@ -35,7 +35,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-               ProtoBuf.ProtoReader.NoteObject((object) stageReward, b);
+               ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
                a = stageReward;
              }
              System.Collections.Generic.List<view.PBViewReward> reward = a.reward;
@@ -43,35 +43,35 @@ namespace rpc
                reward = new System.Collections.Generic.List<view.PBViewReward>();
              // The loop keeps reading while the next header is also field 1. For example, four
              // rewards in a row are consumed in one visit.
-             int fieldNumber = b.FieldNumber;
+             int fieldNumber = source.FieldNumber;
              do
              {
                System.Collections.Generic.List<view.PBViewReward> list = reward;
-               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                // null is passed, so each occurrence becomes a new element instead of merging into
                // an earlier one.
-               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, b);
-               ProtoBuf.ProtoReader.EndSubItem(token, b);
+               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, source);
+               ProtoBuf.ProtoReader.EndSubItem(token, source);
                list.Add(pbViewReward);
              }
-             while (b.TryReadFieldHeader(fieldNumber));
+             while (source.TryReadFieldHeader(fieldNumber));
              continue;
            default:
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-               ProtoBuf.ProtoReader.NoteObject((object) stageReward, b);
+               ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
                a = stageReward;
              }
              // Unknown fields are kept as extension data so Write can emit them again.
-             b.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData((ProtoBuf.IExtensible) a);
              continue;
          }
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-         ProtoBuf.ProtoReader.NoteObject((object) stageReward, b);
+         ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
          a = stageReward;
        }
        return a;

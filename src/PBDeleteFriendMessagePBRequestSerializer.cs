@@ -5,7 +5,7 @@ namespace rpc
     /// </summary>
     public class PBDeleteFriendMessagePBRequestSerializer
     {
-        public static void Write(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoWriter b)
+        public static void Write(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoWriter dest)
         {
             if (a.GetType() != typeof (PBDeleteFriendMessage.PBRequest))
                 throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
@@ -14,16 +14,16 @@ namespace rpc
             if (a.friendIdSpecified)
             {
                 long friendId = a.friendId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(friendId, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
         }
 
-        public static PBDeleteFriendMessage.PBRequest Read(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoReader b)
+        public static PBDeleteFriendMessage.PBRequest Read(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoReader source)
         {
             int tag;
-            while ((tag = b.ReadFieldHeader()) > 0)
+            while ((tag = source.ReadFieldHeader()) > 0)
             {
                 switch (tag)
                 {
@@ -31,12 +31,12 @@ namespace rpc
                         if (a == null)
                         {
                             PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                             a = pbRequest;
                         }
                         // The flag is set so the next Write emits friendId again. If field 1
                         // repeats, the last value wins.
-                        long int64 = b.ReadInt64();
+                        long int64 = source.ReadInt64();
                         a.friendId = int64;
                         a.friendIdSpecified = true;
                         break;
@@ -44,17 +44,17 @@ namespace rpc
                         if (a == null)
                         {
                             PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                             a = pbRequest;
                         }
-                        b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible) a);
                         break;
                 }
             }
             if (a == null)
             {
                 PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, b);
+                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
                 a = pbRequest;
             }
             return a;

@@ -7,30 +7,30 @@ namespace rpc
    /// </summary>
    public class PBExtensionDataSerializer<T> where T : class, ProtoBuf.IExtensible, new()
    {
-     public static void Write(T a, ProtoBuf.ProtoWriter b)
+     public static void Write(T a, ProtoBuf.ProtoWriter dest)
      {
        if (a.GetType() != typeof(T))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
      }
 
      /// <summary>
      /// A non-null a is merged into; otherwise an instance is created, so the result is never null.
      /// </summary>
-     public static T Read(T a, ProtoBuf.ProtoReader b)
+     public static T Read(T a, ProtoBuf.ProtoReader source)
      {
-       while (b.ReadFieldHeader() > 0)
+       while (source.ReadFieldHeader() > 0)
        {
-         a = a ?? Create(b);
-         b.AppendExtensionData((ProtoBuf.IExtensible) a);
+         a = a ?? Create(source);
+         source.AppendExtensionData((ProtoBuf.IExtensible) a);
        }
-       return a ?? Create(b);
+       return a ?? Create(source);
      }
 
-     private static T Create(ProtoBuf.ProtoReader b)
+     private static T Create(ProtoBuf.ProtoReader source)
      {
        T a = new T();
-       ProtoBuf.ProtoReader.NoteObject((object) a, b);
+       ProtoBuf.ProtoReader.NoteObject((object) a, source);
        return a;
      }
    }
