@@ -18,7 +18,7 @@ namespace rpc
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(rereshType, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
         }
 
         public static PBCrusadeShopRefreshMessage.PBRequest Read(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoReader source)
@@ -32,7 +32,7 @@ namespace rpc
                         if (a == null)
                         {
                             PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                            ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                             a = pbRequest;
                         }
                         int num = source.ReadInt32();
@@ -45,17 +45,17 @@ namespace rpc
                         if (a == null)
                         {
                             PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                            ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                             a = pbRequest;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) a);
+                        source.AppendExtensionData(a);
                         break;
                 }
             }
             if (a == null)
             {
                 PBCrusadeShopRefreshMessage.PBRequest pbRequest = new PBCrusadeShopRefreshMessage.PBRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                 a = pbRequest;
             }
             return a;

@@ -10,7 +10,7 @@ namespace rpc
         {
             if (a.GetType() != typeof (PBCrusadeShopRefreshMessage.PBResponse))
                 throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
         }
 
         public static PBCrusadeShopRefreshMessage.PBResponse Read(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoReader source)
@@ -23,15 +23,15 @@ namespace rpc
                 if (a == null)
                 {
                     PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+                    ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                     a = pbResponse;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible) a);
+                source.AppendExtensionData(a);
             }
             if (a == null)
             {
                 PBCrusadeShopRefreshMessage.PBResponse pbResponse = new PBCrusadeShopRefreshMessage.PBResponse();
-                ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+                ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                 a = pbResponse;
             }
             return a;

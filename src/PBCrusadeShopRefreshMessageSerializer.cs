@@ -19,7 +19,7 @@ namespace rpc
          // A length-delimited field is framed by StartSubItem and EndSubItem. Each token must be
          // ended before the next field is started, or the length prefix is wrong.
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbRequest, dest);
          rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Write(pbRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -27,7 +27,7 @@ namespace rpc
        if (pbCommonRequest != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonRequest, dest);
          rpc.PBCommonRequestSerializer.Write(pbCommonRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -35,7 +35,7 @@ namespace rpc
        if (pbResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbResponse, dest);
          rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Write(pbResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -43,13 +43,13 @@ namespace rpc
        if (pbCommonResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonResponse, dest);
          rpc.PBCommonResponseSerializer.Write(pbCommonResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        // Unknown fields captured by Read are emitted last. A message from a peer with newer fields
        // therefore survives a read-write round trip.
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      /// <summary>
@@ -71,7 +71,7 @@ namespace rpc
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
                // The new instance is registered with the reader before any nested read, so the
                // library can track it for references.
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
              // The existing request is passed in, so a repeated field 1 merges into it instead of
@@ -93,7 +93,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
@@ -111,7 +111,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse1 = a.response;
@@ -129,7 +129,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
              rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
@@ -147,12 +147,12 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
              // Unrecognized field numbers are kept raw on the message as extension data instead of
              // being skipped.
-             source.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData(a);
              continue;
          }
        }
@@ -160,7 +160,7 @@ namespace rpc
        if (a == null)
        {
          rpc.PBCrusadeShopRefreshMessage refreshMessage = new rpc.PBCrusadeShopRefreshMessage();
-         ProtoBuf.ProtoReader.NoteObject((object) refreshMessage, source);
+         ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
          a = refreshMessage;
        }
        return a;

@@ -10,7 +10,7 @@ namespace rpc
      {
        if (a.GetType() != typeof(PBCrusadeSweepMessage.PBRequest))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      public static rpc.PBCrusadeSweepMessage.PBRequest Read(rpc.PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoReader source)
@@ -22,15 +22,15 @@ namespace rpc
          if (a == null)
          {
            rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
-           ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+           ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
            a = pbRequest;
          }
-         source.AppendExtensionData((ProtoBuf.IExtensible) a);
+         source.AppendExtensionData(a);
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.PBRequest pbRequest = new rpc.PBCrusadeSweepMessage.PBRequest();
-         ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+         ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
          a = pbRequest;
        }
        return a;

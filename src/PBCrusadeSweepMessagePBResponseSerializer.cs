@@ -26,7 +26,7 @@ namespace rpc
          foreach (rpc.PBCrusadeSweepMessage.StageReward stageReward in stageRewards)
          {
            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) stageReward, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stageReward, dest);
            rpc.PBCrusadeSweepMessageStageRewardSerializer.Write(stageReward, dest);
            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
@@ -37,12 +37,12 @@ namespace rpc
          foreach (view.PBViewReward pbViewReward in specialReward)
          {
            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbViewReward, dest);
            view.PBViewRewardSerializer.Write(pbViewReward, dest);
            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
        }
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      public static rpc.PBCrusadeSweepMessage.PBResponse Read(rpc.PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoReader source)
@@ -56,7 +56,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+               ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                a = pbResponse;
              }
              int num1 = source.ReadInt32();
@@ -69,7 +69,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+               ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                a = pbResponse;
              }
              System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> stageRewards = a.stageRewards;
@@ -85,7 +85,7 @@ namespace rpc
                ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
                // Each element is read into a fresh object because null is passed, so every
                // occurrence appends rather than merging.
-               rpc.PBCrusadeSweepMessage.StageReward stageReward = rpc.PBCrusadeSweepMessageStageRewardSerializer.Read((rpc.PBCrusadeSweepMessage.StageReward) null, source);
+               rpc.PBCrusadeSweepMessage.StageReward stageReward = rpc.PBCrusadeSweepMessageStageRewardSerializer.Read(null, source);
                ProtoBuf.ProtoReader.EndSubItem(token1, source);
                list1.Add(stageReward);
              }
@@ -95,7 +95,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+               ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                a = pbResponse;
              }
              System.Collections.Generic.List<view.PBViewReward> specialReward = a.specialReward;
@@ -107,7 +107,7 @@ namespace rpc
              {
                System.Collections.Generic.List<view.PBViewReward> list2 = specialReward;
                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, source);
+               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read(null, source);
                ProtoBuf.ProtoReader.EndSubItem(token2, source);
                list2.Add(pbViewReward);
              }
@@ -117,18 +117,18 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-               ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+               ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                a = pbResponse;
              }
              // Unknown field numbers are stored raw as extension data.
-             source.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData(a);
              continue;
          }
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.PBResponse pbResponse = new rpc.PBCrusadeSweepMessage.PBResponse();
-         ProtoBuf.ProtoReader.NoteObject((object) pbResponse, source);
+         ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
          a = pbResponse;
        }
        return a;

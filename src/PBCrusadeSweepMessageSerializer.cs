@@ -18,7 +18,7 @@ namespace rpc
          // StartSubItem and EndSubItem frame the nested message with its length. Each token must
          // be closed before the next field starts.
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbRequest, dest);
          rpc.PBCrusadeSweepMessagePBRequestSerializer.Write(pbRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -26,7 +26,7 @@ namespace rpc
        if (pbCommonRequest != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonRequest, dest);
          rpc.PBCommonRequestSerializer.Write(pbCommonRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -34,7 +34,7 @@ namespace rpc
        if (pbResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbResponse, dest);
          rpc.PBCrusadeSweepMessagePBResponseSerializer.Write(pbResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -42,12 +42,12 @@ namespace rpc
        if (pbCommonResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonResponse, dest);
          rpc.PBCommonResponseSerializer.Write(pbCommonResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        // Unknown fields kept by Read are written last, so they survive a round trip.
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      /// <summary>
@@ -68,7 +68,7 @@ namespace rpc
                rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
                // The new instance is registered with the reader before nested reads so the library
                // can track it.
-               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
              // The current request is handed to the nested Read, so a repeated field 1 merges
@@ -89,7 +89,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
              rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
@@ -107,7 +107,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
              rpc.PBCrusadeSweepMessage.PBResponse pbResponse1 = a.response;
@@ -125,7 +125,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
              rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
@@ -143,11 +143,11 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
              // Unknown field numbers are stored raw as extension data rather than dropped.
-             source.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData(a);
              continue;
          }
        }
@@ -155,7 +155,7 @@ namespace rpc
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage crusadeSweepMessage = new rpc.PBCrusadeSweepMessage();
-         ProtoBuf.ProtoReader.NoteObject((object) crusadeSweepMessage, source);
+         ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
          a = crusadeSweepMessage;
        }
        return a;

@@ -16,12 +16,12 @@ namespace rpc
          foreach (view.PBViewReward pbViewReward in reward)
          {
            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbViewReward, dest);
+           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbViewReward, dest);
            view.PBViewRewardSerializer.Write(pbViewReward, dest);
            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
          }
        }
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      public static rpc.PBCrusadeSweepMessage.StageReward Read(rpc.PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoReader source)
@@ -35,7 +35,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-               ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
+               ProtoBuf.ProtoReader.NoteObject(stageReward, source);
                a = stageReward;
              }
              System.Collections.Generic.List<view.PBViewReward> reward = a.reward;
@@ -50,7 +50,7 @@ namespace rpc
                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                // null is passed, so each occurrence becomes a new element instead of merging into
                // an earlier one.
-               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read((view.PBViewReward) null, source);
+               view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read(null, source);
                ProtoBuf.ProtoReader.EndSubItem(token, source);
                list.Add(pbViewReward);
              }
@@ -60,18 +60,18 @@ namespace rpc
              if (a == null)
              {
                rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-               ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
+               ProtoBuf.ProtoReader.NoteObject(stageReward, source);
                a = stageReward;
              }
              // Unknown fields are kept as extension data so Write can emit them again.
-             source.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData(a);
              continue;
          }
        }
        if (a == null)
        {
          rpc.PBCrusadeSweepMessage.StageReward stageReward = new rpc.PBCrusadeSweepMessage.StageReward();
-         ProtoBuf.ProtoReader.NoteObject((object) stageReward, source);
+         ProtoBuf.ProtoReader.NoteObject(stageReward, source);
          a = stageReward;
        }
        return a;

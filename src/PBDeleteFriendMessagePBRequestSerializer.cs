@@ -17,7 +17,7 @@ namespace rpc
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
         }
 
         public static PBDeleteFriendMessage.PBRequest Read(PBDeleteFriendMessage.PBRequest a, ProtoBuf.ProtoReader source)
@@ -31,7 +31,7 @@ namespace rpc
                         if (a == null)
                         {
                             PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                            ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                             a = pbRequest;
                         }
                         // The flag is set so the next Write emits friendId again. If field 1
@@ -44,17 +44,17 @@ namespace rpc
                         if (a == null)
                         {
                             PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                            ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                            ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                             a = pbRequest;
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) a);
+                        source.AppendExtensionData(a);
                         break;
                 }
             }
             if (a == null)
             {
                 PBDeleteFriendMessage.PBRequest pbRequest = new PBDeleteFriendMessage.PBRequest();
-                ProtoBuf.ProtoReader.NoteObject((object) pbRequest, source);
+                ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                 a = pbRequest;
             }
             return a;

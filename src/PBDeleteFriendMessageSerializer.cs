@@ -19,7 +19,7 @@ namespace rpc
          // The sub-item token frames the nested message's length. It must be ended before the next
          // field is written.
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbRequest, dest);
          rpc.PBDeleteFriendMessagePBRequestSerializer.Write(pbRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -27,7 +27,7 @@ namespace rpc
        if (pbCommonRequest != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonRequest, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonRequest, dest);
          rpc.PBCommonRequestSerializer.Write(pbCommonRequest, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -35,7 +35,7 @@ namespace rpc
        if (pbResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbResponse, dest);
          rpc.PBDeleteFriendMessagePBResponseSerializer.Write(pbResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
@@ -43,12 +43,12 @@ namespace rpc
        if (pbCommonResponse != null)
        {
          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pbCommonResponse, dest);
+         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pbCommonResponse, dest);
          rpc.PBCommonResponseSerializer.Write(pbCommonResponse, dest);
          ProtoBuf.ProtoWriter.EndSubItem(token, dest);
        }
        // Unknown fields captured on read are written last, so they survive a round trip.
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      /// <summary>
@@ -69,7 +69,7 @@ namespace rpc
                rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
                // The instance is registered with the reader before nested reads so the library can
                // track it.
-               ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
                a = pbDeleteFriendMessage;
              }
              // The existing request is passed in, so a repeated field 1 merges into it.
@@ -89,7 +89,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
                a = pbDeleteFriendMessage;
              }
              rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
@@ -107,7 +107,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
                a = pbDeleteFriendMessage;
              }
              rpc.PBDeleteFriendMessage.PBResponse pbResponse1 = a.response;
@@ -125,7 +125,7 @@ namespace rpc
              if (a == null)
              {
                rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
                a = pbDeleteFriendMessage;
              }
              rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
@@ -143,11 +143,11 @@ namespace rpc
              if (a == null)
              {
                rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
-               ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+               ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
                a = pbDeleteFriendMessage;
              }
              // Unrecognized field numbers are kept raw as extension data instead of being skipped.
-             source.AppendExtensionData((ProtoBuf.IExtensible) a);
+             source.AppendExtensionData(a);
              continue;
          }
        }
@@ -155,7 +155,7 @@ namespace rpc
        if (a == null)
        {
          rpc.PBDeleteFriendMessage pbDeleteFriendMessage = new rpc.PBDeleteFriendMessage();
-         ProtoBuf.ProtoReader.NoteObject((object) pbDeleteFriendMessage, source);
+         ProtoBuf.ProtoReader.NoteObject(pbDeleteFriendMessage, source);
          a = pbDeleteFriendMessage;
        }
        return a;

@@ -11,7 +11,7 @@ namespace rpc
      {
        if (a.GetType() != typeof(T))
          throw new System.InvalidOperationException("Unexpected sub-type: " + a.GetType().FullName);
-       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, dest);
+       ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
      }
 
      /// <summary>
@@ -22,7 +22,7 @@ namespace rpc
        while (source.ReadFieldHeader() > 0)
        {
          a = a ?? Create(source);
-         source.AppendExtensionData((ProtoBuf.IExtensible) a);
+         source.AppendExtensionData(a);
        }
        return a ?? Create(source);
      }
@@ -30,7 +30,7 @@ namespace rpc
      private static T Create(ProtoBuf.ProtoReader source)
      {
        T a = new T();
-       ProtoBuf.ProtoReader.NoteObject((object) a, source);
+       ProtoBuf.ProtoReader.NoteObject(a, source);
        return a;
      }
    }
