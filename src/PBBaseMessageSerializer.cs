@@ -30,10 +30,9 @@ namespace rpc
         // any member. This keeps reference tracking consistent when the caller passed null.
         if(instance == null) { instance = new PBBaseMessage();
         ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        PBBaseMessage.Action action = default(PBBaseMessage.Action);
         // The raw int is cast to the enum without checking it. Validation happens in the switch
         // that follows.
-        action = (PBBaseMessage.Action)source.ReadInt32();
+        PBBaseMessage.Action action = (PBBaseMessage.Action)source.ReadInt32();
         // This is a whitelist of the action codes accepted for this message. The gaps are
         // deliberate, for example 20, 47 to 50, 423, 507, 712, 785 and 5083 are absent. Any value
         // not listed, including 0 and negatives, throws instead of being stored. A new Action

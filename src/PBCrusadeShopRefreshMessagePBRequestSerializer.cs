@@ -14,9 +14,8 @@ namespace rpc
             // bytes.
             if (a.rereshTypeSpecified)
             {
-                int rereshType = a.rereshType;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(rereshType, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(a.rereshType, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
         }
@@ -35,8 +34,7 @@ namespace rpc
                             ProtoBuf.ProtoReader.NoteObject(pbRequest, source);
                             a = pbRequest;
                         }
-                        int num = source.ReadInt32();
-                        a.rereshType = num;
+                        a.rereshType = source.ReadInt32();
                         // The flag is set so the next Write emits the value again. If field 1
                         // repeats, the last value wins.
                         a.rereshTypeSpecified = true;

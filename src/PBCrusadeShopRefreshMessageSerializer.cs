@@ -76,16 +76,15 @@ namespace rpc
              }
              // The existing request is passed in, so a repeated field 1 merges into it instead of
              // replacing it.
-             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest1 = a.request;
-             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest2 = rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Read(pbRequest1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token1, source);
-             rpc.PBCrusadeShopRefreshMessage.PBRequest pbRequest3 = pbRequest2;
+             rpc.PBCrusadeShopRefreshMessage.PBRequest request = a.request;
+             ProtoBuf.SubItemToken requestToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             request = rpc.PBCrusadeShopRefreshMessagePBRequestSerializer.Read(request, source);
+             ProtoBuf.ProtoReader.EndSubItem(requestToken, source);
              // The result is assigned only when the nested read returns an object, so an existing
              // value is never cleared to null.
-             if (pbRequest3 != null)
+             if (request != null)
              {
-               a.request = pbRequest3;
+               a.request = request;
                continue;
              }
              continue;
@@ -96,14 +95,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
-             rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
-             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token2, source);
-             rpc.PBCommonRequest pbCommonRequest3 = pbCommonRequest2;
-             if (pbCommonRequest3 != null)
+             rpc.PBCommonRequest commonRequest = a.commonRequest;
+             ProtoBuf.SubItemToken commonRequestToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             commonRequest = rpc.PBCommonRequestSerializer.Read(commonRequest, source);
+             ProtoBuf.ProtoReader.EndSubItem(commonRequestToken, source);
+             if (commonRequest != null)
              {
-               a.commonRequest = pbCommonRequest3;
+               a.commonRequest = commonRequest;
                continue;
              }
              continue;
@@ -114,14 +112,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
-             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse1 = a.response;
-             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse2 = rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Read(pbResponse1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token3, source);
-             rpc.PBCrusadeShopRefreshMessage.PBResponse pbResponse3 = pbResponse2;
-             if (pbResponse3 != null)
+             rpc.PBCrusadeShopRefreshMessage.PBResponse response = a.response;
+             ProtoBuf.SubItemToken responseToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             response = rpc.PBCrusadeShopRefreshMessagePBResponseSerializer.Read(response, source);
+             ProtoBuf.ProtoReader.EndSubItem(responseToken, source);
+             if (response != null)
              {
-               a.response = pbResponse3;
+               a.response = response;
                continue;
              }
              continue;
@@ -132,14 +129,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(refreshMessage, source);
                a = refreshMessage;
              }
-             rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
-             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token4, source);
-             rpc.PBCommonResponse pbCommonResponse3 = pbCommonResponse2;
-             if (pbCommonResponse3 != null)
+             rpc.PBCommonResponse commonResponse = a.commonResponse;
+             ProtoBuf.SubItemToken commonResponseToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             commonResponse = rpc.PBCommonResponseSerializer.Read(commonResponse, source);
+             ProtoBuf.ProtoReader.EndSubItem(commonResponseToken, source);
+             if (commonResponse != null)
              {
-               a.commonResponse = pbCommonResponse3;
+               a.commonResponse = commonResponse;
                continue;
              }
              continue;

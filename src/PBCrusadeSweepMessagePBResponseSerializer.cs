@@ -14,9 +14,8 @@ namespace rpc
        // is omitted.
        if (a.startStageSpecified)
        {
-         int startStage = a.startStage;
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-         ProtoBuf.ProtoWriter.WriteInt32(startStage, dest);
+         ProtoBuf.ProtoWriter.WriteInt32(a.startStage, dest);
        }
        System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> stageRewards = a.stageRewards;
        if (stageRewards != null)
@@ -59,8 +58,7 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(pbResponse, source);
                a = pbResponse;
              }
-             int num1 = source.ReadInt32();
-             a.startStage = num1;
+             a.startStage = source.ReadInt32();
              // The flag is set so Write emits startStage again. If field 1 repeats, the last value
              // wins.
              a.startStageSpecified = true;
@@ -81,13 +79,12 @@ namespace rpc
              int fieldNumber1 = source.FieldNumber;
              do
              {
-               System.Collections.Generic.List<rpc.PBCrusadeSweepMessage.StageReward> list1 = stageRewards;
-               ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                // Each element is read into a fresh object because null is passed, so every
                // occurrence appends rather than merging.
                rpc.PBCrusadeSweepMessage.StageReward stageReward = rpc.PBCrusadeSweepMessageStageRewardSerializer.Read(null, source);
-               ProtoBuf.ProtoReader.EndSubItem(token1, source);
-               list1.Add(stageReward);
+               ProtoBuf.ProtoReader.EndSubItem(token, source);
+               stageRewards.Add(stageReward);
              }
              while (source.TryReadFieldHeader(fieldNumber1));
              continue;
@@ -105,11 +102,10 @@ namespace rpc
              int fieldNumber2 = source.FieldNumber;
              do
              {
-               System.Collections.Generic.List<view.PBViewReward> list2 = specialReward;
-               ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read(null, source);
-               ProtoBuf.ProtoReader.EndSubItem(token2, source);
-               list2.Add(pbViewReward);
+               ProtoBuf.ProtoReader.EndSubItem(token, source);
+               specialReward.Add(pbViewReward);
              }
              while (source.TryReadFieldHeader(fieldNumber2));
              continue;

@@ -73,15 +73,14 @@ namespace rpc
              }
              // The current request is handed to the nested Read, so a repeated field 1 merges
              // instead of replacing.
-             rpc.PBCrusadeSweepMessage.PBRequest pbRequest1 = a.request;
-             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCrusadeSweepMessage.PBRequest pbRequest2 = rpc.PBCrusadeSweepMessagePBRequestSerializer.Read(pbRequest1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token1, source);
-             rpc.PBCrusadeSweepMessage.PBRequest pbRequest3 = pbRequest2;
+             rpc.PBCrusadeSweepMessage.PBRequest request = a.request;
+             ProtoBuf.SubItemToken requestToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             request = rpc.PBCrusadeSweepMessagePBRequestSerializer.Read(request, source);
+             ProtoBuf.ProtoReader.EndSubItem(requestToken, source);
              // The result is assigned only when non-null, so an existing value is never cleared.
-             if (pbRequest3 != null)
+             if (request != null)
              {
-               a.request = pbRequest3;
+               a.request = request;
                continue;
              }
              continue;
@@ -92,14 +91,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
-             rpc.PBCommonRequest pbCommonRequest1 = a.commonRequest;
-             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCommonRequest pbCommonRequest2 = rpc.PBCommonRequestSerializer.Read(pbCommonRequest1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token2, source);
-             rpc.PBCommonRequest pbCommonRequest3 = pbCommonRequest2;
-             if (pbCommonRequest3 != null)
+             rpc.PBCommonRequest commonRequest = a.commonRequest;
+             ProtoBuf.SubItemToken commonRequestToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             commonRequest = rpc.PBCommonRequestSerializer.Read(commonRequest, source);
+             ProtoBuf.ProtoReader.EndSubItem(commonRequestToken, source);
+             if (commonRequest != null)
              {
-               a.commonRequest = pbCommonRequest3;
+               a.commonRequest = commonRequest;
                continue;
              }
              continue;
@@ -110,14 +108,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
-             rpc.PBCrusadeSweepMessage.PBResponse pbResponse1 = a.response;
-             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCrusadeSweepMessage.PBResponse pbResponse2 = rpc.PBCrusadeSweepMessagePBResponseSerializer.Read(pbResponse1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token3, source);
-             rpc.PBCrusadeSweepMessage.PBResponse pbResponse3 = pbResponse2;
-             if (pbResponse3 != null)
+             rpc.PBCrusadeSweepMessage.PBResponse response = a.response;
+             ProtoBuf.SubItemToken responseToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             response = rpc.PBCrusadeSweepMessagePBResponseSerializer.Read(response, source);
+             ProtoBuf.ProtoReader.EndSubItem(responseToken, source);
+             if (response != null)
              {
-               a.response = pbResponse3;
+               a.response = response;
                continue;
              }
              continue;
@@ -128,14 +125,13 @@ namespace rpc
                ProtoBuf.ProtoReader.NoteObject(crusadeSweepMessage, source);
                a = crusadeSweepMessage;
              }
-             rpc.PBCommonResponse pbCommonResponse1 = a.commonResponse;
-             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-             rpc.PBCommonResponse pbCommonResponse2 = rpc.PBCommonResponseSerializer.Read(pbCommonResponse1, source);
-             ProtoBuf.ProtoReader.EndSubItem(token4, source);
-             rpc.PBCommonResponse pbCommonResponse3 = pbCommonResponse2;
-             if (pbCommonResponse3 != null)
+             rpc.PBCommonResponse commonResponse = a.commonResponse;
+             ProtoBuf.SubItemToken commonResponseToken = ProtoBuf.ProtoReader.StartSubItem(source);
+             commonResponse = rpc.PBCommonResponseSerializer.Read(commonResponse, source);
+             ProtoBuf.ProtoReader.EndSubItem(commonResponseToken, source);
+             if (commonResponse != null)
              {
-               a.commonResponse = pbCommonResponse3;
+               a.commonResponse = commonResponse;
                continue;
              }
              continue;

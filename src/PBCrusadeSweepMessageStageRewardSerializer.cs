@@ -46,13 +46,12 @@ namespace rpc
              int fieldNumber = source.FieldNumber;
              do
              {
-               System.Collections.Generic.List<view.PBViewReward> list = reward;
                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                // null is passed, so each occurrence becomes a new element instead of merging into
                // an earlier one.
                view.PBViewReward pbViewReward = view.PBViewRewardSerializer.Read(null, source);
                ProtoBuf.ProtoReader.EndSubItem(token, source);
-               list.Add(pbViewReward);
+               reward.Add(pbViewReward);
              }
              while (source.TryReadFieldHeader(fieldNumber));
              continue;

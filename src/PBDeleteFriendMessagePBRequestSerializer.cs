@@ -13,9 +13,8 @@ namespace rpc
             // an unflagged value is omitted.
             if (a.friendIdSpecified)
             {
-                long friendId = a.friendId;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(a.friendId, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
         }
@@ -36,8 +35,7 @@ namespace rpc
                         }
                         // The flag is set so the next Write emits friendId again. If field 1
                         // repeats, the last value wins.
-                        long int64 = source.ReadInt64();
-                        a.friendId = int64;
+                        a.friendId = source.ReadInt64();
                         a.friendIdSpecified = true;
                         break;
                     default:
