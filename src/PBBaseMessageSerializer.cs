@@ -14,15 +14,15 @@ namespace rpc
     // Holds the action value that has passed the whitelist check. It starts as the enum default,
     // so if a code were rejected without an exception this default is what would be stored.
     PBBaseMessage.Action var_action = default(PBBaseMessage.Action);
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
     // loop. Any positive value is a field number and is routed by the switch below.
-    while ((num = source.ReadFieldHeader()) > 0)
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
 
     // Field 1 carries the action code. Fields from 10001 up carry the nested request body for one
     // action each, and any other field number falls to the default branch.
-    switch (num)
+    switch (fieldNumber)
     {
       case 1:
         {

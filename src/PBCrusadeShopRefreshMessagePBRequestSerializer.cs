@@ -22,10 +22,10 @@ namespace rpc
 
         public static PBCrusadeShopRefreshMessage.PBRequest Read(PBCrusadeShopRefreshMessage.PBRequest a, ProtoBuf.ProtoReader source)
         {
-            int tag;
-            while ((tag = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (tag)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (a == null)

@@ -15,10 +15,9 @@ namespace rpc
 
         public static PBCrusadeShopRefreshMessage.PBResponse Read(PBCrusadeShopRefreshMessage.PBResponse a, ProtoBuf.ProtoReader source)
         {
-            int tag;
             // Every field, whatever its number, is stored as extension data, so Write reproduces
             // it unchanged.
-            while ((tag = source.ReadFieldHeader()) > 0)
+            while (source.ReadFieldHeader() > 0)
             {
                 if (a == null)
                 {

@@ -58,12 +58,12 @@ namespace rpc
      /// </summary>
      public static rpc.PBCrusadeShopRefreshMessage Read(rpc.PBCrusadeShopRefreshMessage a, ProtoBuf.ProtoReader source)
      {
-       int num;
+       int fieldNumber;
        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
        // loop.
-       while ((num = source.ReadFieldHeader()) > 0)
+       while ((fieldNumber = source.ReadFieldHeader()) > 0)
        {
-         switch (num)
+         switch (fieldNumber)
          {
            case 1:
              if (a == null)

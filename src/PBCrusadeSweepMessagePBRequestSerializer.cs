@@ -15,9 +15,8 @@ namespace rpc
 
      public static rpc.PBCrusadeSweepMessage.PBRequest Read(rpc.PBCrusadeSweepMessage.PBRequest a, ProtoBuf.ProtoReader source)
      {
-       int tag;
        // Any field number goes to extension data, because none is recognized.
-       while ((tag = source.ReadFieldHeader()) > 0)
+       while (source.ReadFieldHeader() > 0)
        {
          if (a == null)
          {

@@ -46,10 +46,10 @@ namespace rpc
 
      public static rpc.PBCrusadeSweepMessage.PBResponse Read(rpc.PBCrusadeSweepMessage.PBResponse a, ProtoBuf.ProtoReader source)
      {
-       int num;
-       while ((num = source.ReadFieldHeader()) > 0)
+       int fieldNumber;
+       while ((fieldNumber = source.ReadFieldHeader()) > 0)
        {
-         switch (num)
+         switch (fieldNumber)
          {
            case 1:
              if (a == null)
@@ -76,7 +76,6 @@ namespace rpc
              // Consecutive elements are read in one pass. TryReadFieldHeader consumes the next
              // header only when it carries this same number, so three field-2 items in a row take
              // one visit to this case.
-             int fieldNumber1 = source.FieldNumber;
              do
              {
                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -86,7 +85,7 @@ namespace rpc
                ProtoBuf.ProtoReader.EndSubItem(token, source);
                stageRewards.Add(stageReward);
              }
-             while (source.TryReadFieldHeader(fieldNumber1));
+             while (source.TryReadFieldHeader(fieldNumber));
              continue;
            case 3:
              if (a == null)
@@ -99,7 +98,6 @@ namespace rpc
              if (specialReward == null)
                specialReward = new System.Collections.Generic.List<view.PBViewReward>();
              // Consecutive field-3 headers are consumed in one pass, in the same way as field 2.
-             int fieldNumber2 = source.FieldNumber;
              do
              {
                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -107,7 +105,7 @@ namespace rpc
                ProtoBuf.ProtoReader.EndSubItem(token, source);
                specialReward.Add(pbViewReward);
              }
-             while (source.TryReadFieldHeader(fieldNumber2));
+             while (source.TryReadFieldHeader(fieldNumber));
              continue;
            default:
              if (a == null)

@@ -56,11 +56,11 @@ namespace rpc
      /// </summary>
      public static rpc.PBCrusadeSweepMessage Read(rpc.PBCrusadeSweepMessage a, ProtoBuf.ProtoReader source)
      {
-       int num;
+       int fieldNumber;
        // A header of 0 marks the end of this message or sub-item.
-       while ((num = source.ReadFieldHeader()) > 0)
+       while ((fieldNumber = source.ReadFieldHeader()) > 0)
        {
-         switch (num)
+         switch (fieldNumber)
          {
            case 1:
              if (a == null)

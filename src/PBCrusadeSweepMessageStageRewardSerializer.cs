@@ -26,10 +26,10 @@ namespace rpc
 
      public static rpc.PBCrusadeSweepMessage.StageReward Read(rpc.PBCrusadeSweepMessage.StageReward a, ProtoBuf.ProtoReader source)
      {
-       int tag;
-       while ((tag = source.ReadFieldHeader()) > 0)
+       int fieldNumber;
+       while ((fieldNumber = source.ReadFieldHeader()) > 0)
        {
-         switch (tag)
+         switch (fieldNumber)
          {
            case 1:
              if (a == null)
@@ -43,7 +43,6 @@ namespace rpc
                reward = new System.Collections.Generic.List<view.PBViewReward>();
              // The loop keeps reading while the next header is also field 1. For example, four
              // rewards in a row are consumed in one visit.
-             int fieldNumber = source.FieldNumber;
              do
              {
                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);

@@ -57,11 +57,11 @@ namespace rpc
      /// </summary>
      public static rpc.PBDeleteFriendMessage Read(rpc.PBDeleteFriendMessage a, ProtoBuf.ProtoReader source)
      {
-       int num;
+       int fieldNumber;
        // ReadFieldHeader returns 0 at the end of this message or sub-item.
-       while ((num = source.ReadFieldHeader()) > 0)
+       while ((fieldNumber = source.ReadFieldHeader()) > 0)
        {
-         switch (num)
+         switch (fieldNumber)
          {
            case 1:
              if (a == null)
